@@ -19,6 +19,7 @@ namespace AgainClicker
         private System.Windows.Forms.CheckedListBox EntryList;
         private System.Windows.Forms.Button SeiriButton;
         private System.Windows.Forms.Button BrowserButton;
+        private System.Windows.Forms.Button TourokuButton;
 
         /// <summary>
         /// 使用中のリソースをすべてクリーンアップします。
@@ -54,6 +55,7 @@ namespace AgainClicker
             this.EntryList = new System.Windows.Forms.CheckedListBox();
             this.SeiriButton = new System.Windows.Forms.Button();
             this.BrowserButton = new System.Windows.Forms.Button();
+            this.TourokuButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.SameAreaNum)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NoudoNum)).BeginInit();
             this.SuspendLayout();
@@ -176,11 +178,22 @@ namespace AgainClicker
             this.BrowserButton.UseVisualStyleBackColor = true;
             this.BrowserButton.Click += new System.EventHandler(this.BrowserButton_Click);
             // 
+            // TourokuButton
+            // 
+            this.TourokuButton.Location = new System.Drawing.Point(12, 336);
+            this.TourokuButton.Name = "TourokuButton";
+            this.TourokuButton.Size = new System.Drawing.Size(360, 23);
+            this.TourokuButton.TabIndex = 13;
+            this.TourokuButton.Text = "直前にクリックしたウインドウのクリック位置を登録";
+            this.TourokuButton.UseVisualStyleBackColor = true;
+            this.TourokuButton.Click += new System.EventHandler(this.TourokuButton_Click);
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(384, 371);
+            this.Controls.Add(this.TourokuButton);
             this.Controls.Add(this.BrowserButton);
             this.Controls.Add(this.SeiriButton);
             this.Controls.Add(this.EntryList);
@@ -199,6 +212,7 @@ namespace AgainClicker
             this.Name = "MainForm";
             this.Text = "もう一度クリック";
             this.Load += new System.EventHandler(this.MainForm_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.SameAreaNum)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NoudoNum)).EndInit();
             this.ResumeLayout(false);
