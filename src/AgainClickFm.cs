@@ -45,6 +45,7 @@ namespace AgainClicker
                 g.FillRectangle(Brushes.Black, frect);
                 g.DrawString(((char)('A' + n)).ToString(), f, Brushes.Yellow, frect);
             }
+            f.Dispose();
         }
 
         /// <summary>

@@ -101,6 +101,9 @@ namespace AgainClicker
                 char bn = (char)('O' + Ptctr);
                 g.DrawString(bn.ToString(), f, b, frect);
                 Ptctr++;
+                f.Dispose();
+                BkBr.Dispose();
+                b.Dispose();
             }
 
 
@@ -122,6 +125,9 @@ namespace AgainClicker
                 char bn = (char)('共' + 0 );
                 g.DrawString(bn.ToString(), f, b, frect);
                 Ptctr++;
+                f.Dispose();
+                BkBr.Dispose();
+                b.Dispose();
             }
 
         }
