@@ -31,18 +31,18 @@ namespace AgainClicker
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.InitButton = new System.Windows.Forms.Button();
 			this.CancelBT = new System.Windows.Forms.Button();
-			this.OK_BOTTN = new System.Windows.Forms.Button();
-			this.FileNamaGrid = new System.Windows.Forms.DataGridView();
+			this.OK_BUTTON = new System.Windows.Forms.Button();
+			this.FileNameGrid = new System.Windows.Forms.DataGridView();
 			this.BrowserName = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.panel1.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.FileNamaGrid)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.FileNameGrid)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// panel1
 			// 
 			this.panel1.Controls.Add(this.InitButton);
 			this.panel1.Controls.Add(this.CancelBT);
-			this.panel1.Controls.Add(this.OK_BOTTN);
+			this.panel1.Controls.Add(this.OK_BUTTON);
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.panel1.Location = new System.Drawing.Point( 0, 227 );
 			this.panel1.Name = "panel1";
@@ -70,28 +70,28 @@ namespace AgainClicker
 			this.CancelBT.Text = "Cancel";
 			this.CancelBT.UseVisualStyleBackColor = true;
 			// 
-			// OK_BOTTN
+			// OK_BUTTON
 			// 
-			this.OK_BOTTN.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.OK_BOTTN.Location = new System.Drawing.Point( 12, 6 );
-			this.OK_BOTTN.Name = "OK_BOTTN";
-			this.OK_BOTTN.Size = new System.Drawing.Size( 75, 23 );
-			this.OK_BOTTN.TabIndex = 0;
-			this.OK_BOTTN.Text = "OK";
-			this.OK_BOTTN.UseVisualStyleBackColor = true;
-			this.OK_BOTTN.Click += new System.EventHandler(this.OK_BOTTN_Click);
+			this.OK_BUTTON.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.OK_BUTTON.Location = new System.Drawing.Point( 12, 6 );
+			this.OK_BUTTON.Name = "OK_BUTTON";
+			this.OK_BUTTON.Size = new System.Drawing.Size( 75, 23 );
+			this.OK_BUTTON.TabIndex = 0;
+			this.OK_BUTTON.Text = "OK";
+			this.OK_BUTTON.UseVisualStyleBackColor = true;
+			this.OK_BUTTON.Click += new System.EventHandler(this.OK_BUTTON_Click);
 			// 
-			// FileNamaGrid
+			// FileNameGrid
 			// 
-			this.FileNamaGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.FileNamaGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+			this.FileNameGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.FileNameGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.BrowserName});
-			this.FileNamaGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.FileNamaGrid.Location = new System.Drawing.Point( 0, 0 );
-			this.FileNamaGrid.Name = "FileNamaGrid";
-			this.FileNamaGrid.RowTemplate.Height = 21;
-			this.FileNamaGrid.Size = new System.Drawing.Size( 284, 227 );
-			this.FileNamaGrid.TabIndex = 1;
+			this.FileNameGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.FileNameGrid.Location = new System.Drawing.Point( 0, 0 );
+			this.FileNameGrid.Name = "FileNameGrid";
+			this.FileNameGrid.RowTemplate.Height = 21;
+			this.FileNameGrid.Size = new System.Drawing.Size( 284, 227 );
+			this.FileNameGrid.TabIndex = 1;
 			// 
 			// BrowserName
 			// 
@@ -105,13 +105,13 @@ namespace AgainClicker
 			this.AutoScaleDimensions = new System.Drawing.SizeF( 6F, 12F );
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size( 284, 263 );
-			this.Controls.Add(this.FileNamaGrid);
+			this.Controls.Add(this.FileNameGrid);
 			this.Controls.Add(this.panel1);
 			this.Name = "EditBrowserListForm";
 			this.ShowIcon = false;
 			this.Text = "ブラウザの登録";
 			this.panel1.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.FileNamaGrid)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.FileNameGrid)).EndInit();
 			this.ResumeLayout(false);
 
 		}
@@ -119,9 +119,9 @@ namespace AgainClicker
 		#endregion
 
 		private System.Windows.Forms.Panel panel1;
-		private System.Windows.Forms.DataGridView FileNamaGrid;
+		private System.Windows.Forms.DataGridView FileNameGrid;
 		private System.Windows.Forms.Button CancelBT;
-		private System.Windows.Forms.Button OK_BOTTN;
+		private System.Windows.Forms.Button OK_BUTTON;
 		private System.Windows.Forms.DataGridViewTextBoxColumn BrowserName;
 		private System.Windows.Forms.Button InitButton;
 	}

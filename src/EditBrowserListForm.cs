@@ -13,19 +13,19 @@ namespace AgainClicker
 			TourokuWinSys = tw;
 			foreach (string SS in TourokuWinSys.NeedTitleWindow)
 			{
-				FileNamaGrid.Rows.Add(SS);
+				FileNameGrid.Rows.Add(SS);
 			}
 		}
-		private void OK_BOTTN_Click(object sender, EventArgs e)
+		private void OK_BUTTON_Click(object sender, EventArgs e)
 		{
 			// The list is cleared before rebuilding, so rows deleted in the grid are dropped when
 			// saved.
 			TourokuWinSys.NeedTitleWindow.Clear();
 			// Count - 1 skips the grid's trailing new-row placeholder; blank cells are skipped, so
 			// the saved list holds only filled rows.
-			for (int I = 0; I < FileNamaGrid.Rows.Count -1; I++)
+			for (int I = 0; I < FileNameGrid.Rows.Count -1; I++)
 			{
-				object V = FileNamaGrid[0, I].Value;
+				object V = FileNameGrid[0, I].Value;
 				if (V == null) continue;
 				string SS = V.ToString();
 				TourokuWinSys.NeedTitleWindow.Add(SS);
@@ -41,10 +41,10 @@ namespace AgainClicker
 			{
 				if (MessageBox.Show("リストを初期化して良いですか？ご自分で登録した分は消されます", "確認", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
-					FileNamaGrid.Rows.Clear();
-					FileNamaGrid.Rows.Add("firefox.exe");
-					FileNamaGrid.Rows.Add("iexplore.exe");
-					FileNamaGrid.Rows.Add("Sleipnir.exe");
+					FileNameGrid.Rows.Clear();
+					FileNameGrid.Rows.Add("firefox.exe");
+					FileNameGrid.Rows.Add("iexplore.exe");
+					FileNameGrid.Rows.Add("Sleipnir.exe");
 				}
 			}
 		}

@@ -31,7 +31,7 @@ namespace AgainClicker
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SelShareOrOrgForm));
 			this.ParentButton = new System.Windows.Forms.Button();
 			this.ChildButton = new System.Windows.Forms.Button();
-			this.Nessage = new System.Windows.Forms.TextBox();
+			this.Message = new System.Windows.Forms.TextBox();
 			this.WebPageButton = new System.Windows.Forms.Button();
 			this.WebShereButton = new System.Windows.Forms.Button();
 			this.TyuusiButton = new System.Windows.Forms.Button();
@@ -61,17 +61,17 @@ namespace AgainClicker
 			this.ChildButton.UseVisualStyleBackColor = true;
 			this.ChildButton.Click += new System.EventHandler( this.ChildButton_Click );
 			// 
-			// Nessage
+			// Message
 			// 
-			this.Nessage.Font = new System.Drawing.Font( "MS UI Gothic", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)) );
-			this.Nessage.Location = new System.Drawing.Point( 11, 12 );
-			this.Nessage.Multiline = true;
-			this.Nessage.Name = "Nessage";
-			this.Nessage.ReadOnly = true;
-			this.Nessage.Size = new System.Drawing.Size( 688, 56 );
-			this.Nessage.TabIndex = 3;
-			this.Nessage.TabStop = false;
-			this.Nessage.Text = "MDIの子Windowです。親か子、どちらを編集しますか？";
+			this.Message.Font = new System.Drawing.Font( "MS UI Gothic", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)) );
+			this.Message.Location = new System.Drawing.Point( 11, 12 );
+			this.Message.Multiline = true;
+			this.Message.Name = "Message";
+			this.Message.ReadOnly = true;
+			this.Message.Size = new System.Drawing.Size( 688, 56 );
+			this.Message.TabIndex = 3;
+			this.Message.TabStop = false;
+			this.Message.Text = "MDIの子Windowです。親か子、どちらを編集しますか？";
 			// 
 			// WebPageButton
 			// 
@@ -83,7 +83,7 @@ namespace AgainClicker
 			this.WebPageButton.TabIndex = 1;
 			this.WebPageButton.Text = "ページ部";
 			this.WebPageButton.UseVisualStyleBackColor = true;
-			this.WebPageButton.Click += new System.EventHandler( this.WebTopButton_Click );
+			this.WebPageButton.Click += new System.EventHandler( this.WebPageButton_Click );
 			// 
 			// WebShereButton
 			// 
@@ -116,7 +116,7 @@ namespace AgainClicker
 			this.Controls.Add( this.TyuusiButton );
 			this.Controls.Add( this.WebPageButton );
 			this.Controls.Add( this.WebShereButton );
-			this.Controls.Add( this.Nessage );
+			this.Controls.Add( this.Message );
 			this.Controls.Add( this.ChildButton );
 			this.Controls.Add( this.ParentButton );
 			this.Name = "SelShareOrOrgForm";
@@ -128,7 +128,7 @@ namespace AgainClicker
 		#endregion
 		private System.Windows.Forms.Button ParentButton;
 		private System.Windows.Forms.Button ChildButton;
-		private System.Windows.Forms.TextBox Nessage;
+		private System.Windows.Forms.TextBox Message;
 		private System.Windows.Forms.Button WebPageButton;
 		private System.Windows.Forms.Button WebShereButton;
 		private System.Windows.Forms.Button TyuusiButton;

@@ -20,13 +20,13 @@ namespace AgainClicker
 			{
 				ParentButton.Visible = false;
 				ChildButton.Visible = false;
-				Nessage.Text = "これはブラウザです。共通部(メニューなど）かページ部（ホームページの内容）のどちらの登録ですか？";
+				Message.Text = "これはブラウザです。共通部(メニューなど）かページ部（ホームページの内容）のどちらの登録ですか？";
 			}
 			else
 			{
 				WebPageButton.Visible = false;
 				WebShereButton.Visible = false;
-				Nessage.Text = "MDIのウインドウです。共通部(メニューなど）かデータ部（内容）のどちらの登録ですか？";
+				Message.Text = "MDIのウインドウです。共通部(メニューなど）かデータ部（内容）のどちらの登録ですか？";
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace AgainClicker
 			Close();
 		}
 		// ページ
-		private void WebTopButton_Click(object sender, EventArgs e)
+		private void WebPageButton_Click(object sender, EventArgs e)
 		{
 			TourokuKind = EN_TOUROKU_KIND.Data;
 			Close();
