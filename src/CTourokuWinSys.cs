@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 namespace AgainClicker
 {
-    //TourokuWindowint
     public class CTourokuWinInfo
     {
         public DateTime UseTime;
@@ -303,11 +302,11 @@ namespace AgainClicker
                                             {
                                                 // Coordinates are parsed as Int16, so values beyond
                                                 // -32768..32767 throw and stop the load.
-                                                p.X = (Int16)Convert.ToInt16(xr.Value);
+                                                p.X = Convert.ToInt16(xr.Value);
                                             }
                                             else if (xr.Name == "Y")
                                             {
-                                                p.Y = (Int16)Convert.ToInt16(xr.Value);
+                                                p.Y = Convert.ToInt16(xr.Value);
                                             }
                                         }
                                         wi.ClickPoint.Add(p);

@@ -122,8 +122,7 @@ namespace AgainClicker
                 Font f = new Font("Arial", 10);
                 SolidBrush b;
                 b = new SolidBrush(Color.Yellow);
-                char bn = (char)('共' + 0 );
-                g.DrawString(bn.ToString(), f, b, frect);
+                g.DrawString("共", f, b, frect);
                 Ptctr++;
                 f.Dispose();
                 BkBr.Dispose();
